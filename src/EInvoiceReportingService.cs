@@ -13,6 +13,184 @@ namespace App.Grpc.Protobuf.ZatcaIntegration.v1 {
     static readonly string __ServiceName = "api.zatcaintegration.v1.EInvoiceReportingService";
 
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
+    {
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+      if (message is global::Google.Protobuf.IBufferMessage)
+      {
+        context.SetPayloadLength(message.CalculateSize());
+        global::Google.Protobuf.MessageExtensions.WriteTo(message, context.GetBufferWriter());
+        context.Complete();
+        return;
+      }
+      #endif
+      context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static class __Helper_MessageCache<T>
+    {
+      public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static T __Helper_DeserializeMessage<T>(grpc::DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
+    {
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+      if (__Helper_MessageCache<T>.IsBufferMessage)
+      {
+        return parser.ParseFrom(context.PayloadAsReadOnlySequence());
+      }
+      #endif
+      return parser.ParseFrom(context.PayloadAsNewBuffer());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto> __Marshaller_api_common_v1_dto_CommonActionByIdReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_EInvoiceResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto> __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceListResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_EInvoiceListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceListResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetAllEInvoiceReqDto> __Marshaller_api_zatcaintegration_v1_dto_GetAllEInvoiceReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetAllEInvoiceReqDto.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetPageEInvoiceReqDto> __Marshaller_api_zatcaintegration_v1_dto_GetPageEInvoiceReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetPageEInvoiceReqDto.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoicePageResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_EInvoicePageResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoicePageResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupPageResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceReqDto> __Marshaller_api_zatcaintegration_v1_dto_PrepareSearchEInvoiceReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceReqDto.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_PrepareSearchEInvoiceResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportEInvoiceRequestV1> __Marshaller_api_zatcaintegration_v1_dto_ReportEInvoiceRequestV1 = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportEInvoiceRequestV1.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceComplianceResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_EInvoiceComplianceResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceComplianceResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceReportingResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_EInvoiceReportingResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceReportingResDtoMessage.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesReqDto> __Marshaller_api_zatcaintegration_v1_dto_ReportAllPendingEInvoicesReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesReqDto.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesResDtoMessage> __Marshaller_api_zatcaintegration_v1_dto_ReportAllPendingEInvoicesResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesResDtoMessage.Parser));
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceResDtoMessage> __Method_GetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "GetById",
+        __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoiceResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Method_LookupGetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "LookupGetById",
+        __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+        __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceListResDtoMessage> __Method_GetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceListResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "GetAllByIds",
+        __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoiceListResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "LookupGetAllByIds",
+        __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
+        __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetAllEInvoiceReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceListResDtoMessage> __Method_GetAllEInvoices = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetAllEInvoiceReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceListResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "GetAllEInvoices",
+        __Marshaller_api_zatcaintegration_v1_dto_GetAllEInvoiceReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoiceListResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetAllEInvoiceReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAllEInvoices = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetAllEInvoiceReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "LookupGetAllEInvoices",
+        __Marshaller_api_zatcaintegration_v1_dto_GetAllEInvoiceReqDto,
+        __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetPageEInvoiceReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoicePageResDtoMessage> __Method_GetEInvoicesPage = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetPageEInvoiceReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoicePageResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "GetEInvoicesPage",
+        __Marshaller_api_zatcaintegration_v1_dto_GetPageEInvoiceReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoicePageResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetPageEInvoiceReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Method_LookupGetEInvoicesPage = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.GetPageEInvoiceReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "LookupGetEInvoicesPage",
+        __Marshaller_api_zatcaintegration_v1_dto_GetPageEInvoiceReqDto,
+        __Marshaller_api_common_v1_dto_CommonLookupPageResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceResDtoMessage> __Method_PrepareSearch = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.PrepareSearchEInvoiceResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "PrepareSearch",
+        __Marshaller_api_zatcaintegration_v1_dto_PrepareSearchEInvoiceReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_PrepareSearchEInvoiceResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportEInvoiceRequestV1, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceComplianceResDtoMessage> __Method_Compliance = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportEInvoiceRequestV1, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceComplianceResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "Compliance",
+        __Marshaller_api_zatcaintegration_v1_dto_ReportEInvoiceRequestV1,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoiceComplianceResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportEInvoiceRequestV1, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceReportingResDtoMessage> __Method_Report = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportEInvoiceRequestV1, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceReportingResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "Report",
+        __Marshaller_api_zatcaintegration_v1_dto_ReportEInvoiceRequestV1,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoiceReportingResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceReportingResDtoMessage> __Method_ReportPendingById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceReportingResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "ReportPendingById",
+        __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_EInvoiceReportingResDtoMessage);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+    static readonly grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesResDtoMessage> __Method_ReportAllPendings = new grpc::Method<global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesReqDto, global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.ReportAllPendingEInvoicesResDtoMessage>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "ReportAllPendings",
+        __Marshaller_api_zatcaintegration_v1_dto_ReportAllPendingEInvoicesReqDto,
+        __Marshaller_api_zatcaintegration_v1_dto_ReportAllPendingEInvoicesResDtoMessage);
+
+    /// <summary>Service descriptor</summary>
+    public static global::Google.Protobuf.Reflection.ServiceDescriptor Descriptor
+    {
+      get { return global::App.Grpc.Protobuf.ZatcaIntegration.v1.EInvoiceV1Reflection.Descriptor.Services[0]; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
     public partial class EInvoiceReportingServiceClient : grpc::ClientBase<EInvoiceReportingServiceClient>
     {
       /// <summary>Creates a new client for EInvoiceReportingService</summary>
@@ -219,6 +397,12 @@ namespace App.Grpc.Protobuf.ZatcaIntegration.v1 {
         // The deadline and cancellation in options apply to the whole batch call, not to each
         // invoice.
         return CallInvoker.AsyncUnaryCall(__Method_ReportAllPendings, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", "2.64.0")]
+      protected override EInvoiceReportingServiceClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new EInvoiceReportingServiceClient(configuration);
       }
     }
 
