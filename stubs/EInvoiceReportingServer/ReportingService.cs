@@ -99,7 +99,7 @@ internal sealed class ReportingService : EInvoiceReportingService.EInvoiceReport
         EInvoiceResultDto result;
         lock (gate)
         {
-            result = Result(request, Find(request.Id)?.Icv ?? invoices.Count + 1);
+            result = Result(request, IcvFor(request.Id));
         }
         var data = new EInvoiceComplianceResDto { Success = errors.Count == 0, ErrorMessages = { errors.Values }, ComplianceEInvoice = result };
         return Task.FromResult(errors.Count > 0
@@ -117,8 +117,8 @@ internal sealed class ReportingService : EInvoiceReportingService.EInvoiceReport
         }
         lock (gate)
         {
+            var result = Result(request, IcvFor(request.Id));
             var index = invoices.FindIndex(i => i.Id == request.Id);
-            var result = Result(request, index >= 0 ? invoices[index].Icv : invoices.Count + 1);
             if (index >= 0) invoices[index] = result; else invoices.Add(result);
             return Task.FromResult(new EInvoiceReportingResDtoMessage { Status = 200, Title = "OK", Data = Submit(result, validateCreationDate: true) });
         }
@@ -210,6 +210,9 @@ internal sealed class ReportingService : EInvoiceReportingService.EInvoiceReport
     static bool In(IList<string> criterion, string? value) => criterion.Count == 0 || (value != null && criterion.Contains(value));
 
     EInvoiceResultDto? Find(string id) => invoices.Find(i => i.Id == id);
+
+    /// <summary>An invoice keeps the Icv of its first report; a new one takes the next.</summary>
+    int IcvFor(string id) => Find(id)?.Icv ?? invoices.Count + 1;
 
     List<EInvoiceResultDto> ByIds(IEnumerable<string> ids)
     {

@@ -34,5 +34,4 @@ public class DescriptorTests
         };
         Assert.Equal(expected, service.Methods.Select(m => (m.Name, m.InputType.ClrType, m.OutputType.ClrType)));
     }
-
 }
