@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 
 namespace App.Grpc.Protobuf.ZatcaIntegration.v1.DTO
 {
-  /// <summary>Holder for reflection information generated from EInvoice_DTO.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedzatcaintegration/v1/e-invoice-v1-dto.proto</summary>
   public static partial class EInvoiceV1DtoReflection {
   }
 }
@@ -26,7 +26,7 @@ namespace App.Grpc.Protobuf.ZatcaIntegration.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // The index picks this type by its position among the messages declared in
-      // EInvoice_DTO.proto, so reordering the messages in that file shifts it.
+      // e-invoice-v1-dto.proto, so reordering the messages in that file shifts it.
       get { return global::App.Grpc.Protobuf.ZatcaIntegration.v1.DTO.EInvoiceV1DtoReflection.Descriptor.MessageTypes[32]; }
     }
 
